@@ -1,7 +1,7 @@
 /// <summary>
 /// Level data only: each override fills base-class fields with this level's values.
 /// </summary>
-public class Stage10 : StageBase
+public partial class Stage10 : StageBase
 {
 	/// <summary>
 	/// Per-level setup of terrain and the defend point. Each play mode sets waves, lives and gold

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Stage 13 keeps a separate boss music source beside the battle and preparation sources it
 /// inherits, and pauses and resumes a scenery sprite along with the game.
 /// </summary>
-public class Stage13 : StageBase {
+public partial class Stage13 : StageBase {
 
 	/// <summary>
 	/// Remembers whether the "Fredo" sprite was running at the last pause, so resuming does not

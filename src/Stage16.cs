@@ -3,7 +3,7 @@
 /// stage's data: flag markers, terrain, defend point, scene links, starting lives and gold, and 34
 /// waves.
 /// </summary>
-public class Stage16 : StageBase {
+public partial class Stage16 : StageBase {
 
 	/// <summary>
 	/// The body is empty. All stage data is filled in by the overrides below.

@@ -4,7 +4,7 @@ using UnityEngine;
 /// A single campaign level with three barricades. It keeps three music tracks (preparation, battle,
 /// boss) and decides which one pause and resume act on.
 /// </summary>
-public class Stage17 : StageBase 
+public partial class Stage17 : StageBase 
 {
 	
 	/// <summary>

@@ -5,7 +5,7 @@ using UnityEngine;
 /// One stage of the game. It sets ice terrain, the defended point, the ice and tunnel data, flag
 /// positions for three screen-ratio sets, links to Stage17 and Stage19, and sets up the campaign.
 /// </summary>
-public class Stage18 : StageBase
+public partial class Stage18 : StageBase
 {
     #region Public functions
 

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Stage data for the third level. Each mode method assigns waves, unlockedTowers, currentLives,
 /// currentGold and canUseHeroes. Only the heroic and iron methods assign maxUpgradeLevel.
 /// </summary>
-public class Stage3 : StageBase
+public partial class Stage3 : StageBase
 {
     public Stage3()
     {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// One battle map. It sets terrain and defended point, per-screen-shape flag spots and scene links.
 /// For each of the campaign, heroic and iron modes it sets lives, gold, waves and the tower table.
 /// </summary>
-public class Stage4 : StageBase
+public partial class Stage4 : StageBase
 {
 	#region implemented abstract members of StageBase
 

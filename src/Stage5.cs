@@ -5,7 +5,7 @@ using UnityEngine;
 /// One level of the game. Each mode loader sets the waves, unlocked towers, lives, gold and hero
 /// use, replacing whatever a previously loaded mode left in those fields.
 /// </summary>
-public class Stage5 : StageBase
+public partial class Stage5 : StageBase
 {
 	public Stage5()
 	{

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 		/// Level setup for this stage: it fills in the StageBase hooks for waves, unlocked towers
 		/// and the stage's own achievement check.
 		/// </summary>
-		public class Stage6 : StageBase   {
+		public partial class Stage6 : StageBase   {
 			protected override void LoadIronWaves()
 			{
 				// Four waves, each with its own copy of the same 24-entry spawn list, so editing

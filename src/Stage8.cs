@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class Stage8 : StageBase
+public partial class Stage8 : StageBase
 {
 	/// <summary>
 	/// True only between a pause that stopped a running cave animation and the unpause that resumes
@@ -13,7 +13,7 @@ public class Stage8 : StageBase
 
 	public bool MouseOverSasquatchCave()
 	{
-		Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+		UnityEngine.Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 		RaycastHit raycastHit;
 		// Tests the ray against the cave's collider alone, so other colliders in front of it do
 		// not block the hit. A cave further than 1000 units along the ray is never reported. This

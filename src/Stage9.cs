@@ -6,7 +6,7 @@ using Steamworks;
 /// Stage-specific overrides of StageBase. They cover scene lookups, music switching, flag
 /// positions, neighbouring scenes, and the waves, towers, lives and gold for each mode.
 /// </summary>
-public class Stage9 : StageBase 
+public partial class Stage9 : StageBase 
 {
 	private GameObject corpse;
 	private AudioSource musicBoss;
