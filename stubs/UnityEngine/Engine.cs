@@ -36,6 +36,17 @@ namespace UnityEngine
 
         internal static IEnumerable<GameObject> Objects() { return all.Where(g => !g.destroyed).ToList(); }
 
+        /// <summary>A new run: no objects, no pending work, not quitting.</summary>
+        public static void Reset()
+        {
+            foreach (GameObject go in all) go.destroyed = true;
+            all.Clear();
+            invokes.Clear();
+            destroyQueue.Clear();
+            levelToLoad = null;
+            quit = false;
+        }
+
         public static void SetScreen(int width, int height) { Screen.width = width; Screen.height = height; }
         public static void SetMouse(float x, float y) { Input.mousePosition = new Vector3(x, y, 0); }
         public static void Seed(int seed) { Random.source = new System.Random(seed); }
@@ -97,8 +108,7 @@ namespace UnityEngine
         /// <summary>One fixed step: Start where due, FixedUpdate, Update, then the invokes that fall due.</summary>
         public static void Tick()
         {
-            List<Behaviour> live = Live();
-            foreach (Behaviour b in live.Where(b => !b.started)) { b.started = true; Send(b, "Start"); }
+            StartPending();
             foreach (Behaviour b in Live()) Send(b, "FixedUpdate");
             foreach (Behaviour b in Live()) Send(b, "Update");
             foreach (Pending p in invokes.ToList())
@@ -108,6 +118,12 @@ namespace UnityEngine
                     if (p.target != null) Send(p.target, p.method);
                 }
             EndFrame();
+        }
+
+        /// <summary>Start, once, for each live script that has not had it.</summary>
+        public static void StartPending()
+        {
+            foreach (Behaviour b in Live().Where(b => !b.started)) { b.started = true; Send(b, "Start"); }
         }
 
         static List<Behaviour> Live()

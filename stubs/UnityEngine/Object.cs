@@ -114,7 +114,7 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool active = true, keep, awoken;
+        internal bool active = true, keep;
         public Transform transform { get; private set; }
 
         public GameObject(string name)

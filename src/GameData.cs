@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>
+/// The player's saved game, one file a slot in SaveFolder, and what the running game passes from
+/// scene to scene (slot, level to load, game mode).
+/// </summary>
+public static class GameData
+{
+	public enum aspectRatioEnum { ASPECT4BY3, ASPECT16BY10, ASPECT16BY9 }
+
+	/// <summary>Where the slots are saved: the GAME_SAVE_DIR setting, else "saves" beside the program.</summary>
+	public static string SaveFolder = Environment.GetEnvironmentVariable("GAME_SAVE_DIR") ?? Path.Combine(AppContext.BaseDirectory, "saves");
+
+	public static int CurrentSlot { get; set; }
+	public static int LevelToLoad { get; set; }
+
+	static Constants.gameMode gameMode;
+	static Dictionary<string, string> data = new Dictionary<string, string>();
+
+	static string SlotFile(int slot) { return Path.Combine(SaveFolder, "slot" + slot + ".sav"); }
+
+	public static bool HasSave(int slot) { return File.Exists(SlotFile(slot)); }
+
+	/// <summary>Loads the current slot's saved game, or starts a new one when the slot is empty.</summary>
+	public static void LoadGameData()
+	{
+		data = new Dictionary<string, string>();
+		gameMode = Constants.gameMode.GAME_MODE_CAMPAIGN;
+		if (!HasSave(CurrentSlot))
+		{
+			Debug.Log("save: slot " + CurrentSlot + " new game");
+			SaveGameData();
+			return;
+		}
+		foreach (string line in File.ReadAllLines(SlotFile(CurrentSlot)))
+		{
+			int eq = line.IndexOf('=');
+			if (eq > 0) data[line.Substring(0, eq)] = line.Substring(eq + 1);
+		}
+		Debug.Log("save: slot " + CurrentSlot + " loaded");
+	}
+
+	public static void SaveGameData()
+	{
+		Directory.CreateDirectory(SaveFolder);
+		File.WriteAllLines(SlotFile(CurrentSlot), data.Select(p => p.Key + "=" + p.Value));
+	}
+
+	/// <summary>Removes the slot's saved game; false when the slot holds none.</summary>
+	public static bool DeleteSlot(int slot)
+	{
+		if (!HasSave(slot)) return false;
+		File.Delete(SlotFile(slot));
+		Debug.Log("save: slot " + slot + " deleted");
+		return true;
+	}
+}

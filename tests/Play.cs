@@ -1,0 +1,31 @@
+// Drives the game through the host, as the program does, and keeps what it printed.
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class Play
+{
+    readonly StringWriter output = new StringWriter();
+    readonly Host host = new Host();
+
+    public Play(string scene = "MainMenu")
+    {
+        Engine.Out = output;
+        GameData.SaveFolder = Directory.CreateTempSubdirectory("saves").FullName;
+        Engine.Seed(1);
+        Engine.SetScreen(1024, 768);
+        Engine.LoadScene(scene);
+    }
+
+    /// <summary>Runs the commands and returns what they printed.</summary>
+    public string Do(params string[] commands)
+    {
+        output.GetStringBuilder().Clear();
+        int errors = Engine.Errors;
+        foreach (string c in commands) host.Execute(c);
+        Assert.Equal(errors, Engine.Errors);
+        return output.ToString();
+    }
+}
