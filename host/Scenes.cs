@@ -33,5 +33,14 @@ public static class Scenes
             "DialogDeleteSlot: MainMenuDialogDeleteSlot inactive",
             "DialogDeleteSlot/ButtonYes: MainMenuButtonDeleteYes" + Button,
             "DialogDeleteSlot/ButtonNo: MainMenuButtonDeleteNo" + Button);
+
+        Engine.Scenes["StageSelect"] = () => Host.Build(
+            "StageSelect: StageSelect(stage=1)",
+            "StageSelect/HeroicButton: HeroicButton" + Button,
+            "StageSelect/HeroicButton/HeroicTip");
+
+        Engine.Scenes["Upgrades"] = () => Host.Build(
+            "Upgrade Screen: UpgradeScreen",
+            "Upgrade Screen/ResetButton: UpgradeResetButton" + Button);
     }
 }

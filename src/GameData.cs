@@ -23,6 +23,30 @@ public static class GameData
 
 	static string SlotFile(int slot) { return Path.Combine(SaveFolder, "slot" + slot + ".sav"); }
 
+	public static Constants.gameMode GetGameMode() { return gameMode; }
+
+	public static void SetGameMode(Constants.gameMode mode) {
+		gameMode = mode;
+		Debug.Log("game mode: " + mode);
+	}
+
+	static string Get(string key, string empty = "") { string v; return data.TryGetValue(key, out v) ? v : empty; }
+
+	public static bool IsStageCompleted(int stage) { return Get("stage" + stage) == "won"; }
+
+	public static int Points {
+		get { return int.Parse(Get("points", "0")); }
+		set { data["points"] = value.ToString(); }
+	}
+
+	/// <summary>The bought upgrades, each with the points it cost: "name:cost,name:cost".</summary>
+	public static string Upgrades {
+		get { return Get("upgrades"); }
+		set { data["upgrades"] = value; }
+	}
+
+	public static bool HasUpgrade(string name) { return Upgrades.Split(',').Any(u => u.Split(':')[0] == name); }
+
 	public static bool HasSave(int slot) { return File.Exists(SlotFile(slot)); }
 
 	/// <summary>Loads the current slot's saved game, or starts a new one when the slot is empty.</summary>

@@ -135,7 +135,7 @@ public partial class Stage1 : StageBase {
 		base.AfterNextWaveFlagShow();
 		
 		// Shown only when indexWaves is 1 in campaign mode.
-		if (indexWaves == 1 && GameData.GetGameMode() == GameData.gameModeEnum.CAMPAIGN)
+		if (indexWaves == 1 && GameData.GetGameMode() == Constants.gameMode.GAME_MODE_CAMPAIGN)
 		{
 			balloonNextWave.Hide(false);
 		} 
@@ -143,7 +143,7 @@ public partial class Stage1 : StageBase {
 
 	protected override void AfterNextWaveStart()
 	{
-		if (GameData.GetGameMode() == GameData.gameModeEnum.CAMPAIGN)
+		if (GameData.GetGameMode() == Constants.gameMode.GAME_MODE_CAMPAIGN)
 		{
 			balloonNextWave.Hide(true);
 		}
@@ -187,7 +187,7 @@ public partial class Stage1 : StageBase {
 	protected override void FixedUpdate()
     {
         // The tutorial is only shown in campaign mode; heroic and iron start without it.
-        if (!tutorialShown && GameData.GetGameMode() == GameData.gameModeEnum.CAMPAIGN)
+        if (!tutorialShown && GameData.GetGameMode() == Constants.gameMode.GAME_MODE_CAMPAIGN)
         {
             tutorialShown = true;
             // Set the flag before scheduling so this runs once; FixedUpdate fires every physics

@@ -247,7 +247,7 @@ public partial class Stage15 : StageBase
 	{	
 		// Only campaign mode refreshes the rotten spawn timers when a wave starts. Heroic waves
 		// keep whatever timers RottenSpawn already has.
-		if(GameData.GetGameMode() == GameModes.CAMPAIGN)
+		if(GameData.GetGameMode() == Constants.gameMode.GAME_MODE_CAMPAIGN)
 			rottenSpawn.UpdateSpawnTimers();
 	}
 	
