@@ -32,6 +32,30 @@ public static class GameData
 
 	static string Get(string key, string empty = "") { string v; return data.TryGetValue(key, out v) ? v : empty; }
 
+	/// <summary>Follows the screen's shape: 4:3 within 0.1, 16:10 within 0.05, else 16:9.</summary>
+	public static aspectRatioEnum AspectRatio {
+		get {
+			float ratio = (float)Screen.width / Screen.height;
+			if (Math.Abs(ratio - 4f / 3f) < 0.1f) return aspectRatioEnum.ASPECT4BY3;
+			return Math.Abs(ratio - 1.6f) < 0.05f ? aspectRatioEnum.ASPECT16BY10 : aspectRatioEnum.ASPECT16BY9;
+		}
+	}
+
+	public static void CompleteStage(int stage) {
+		data["stage" + stage] = "won";
+		SaveGameData();
+	}
+
+	/// <summary>Records an achievement the first time it is earned.</summary>
+	public static void Achieve(string achievement) {
+		if (HasAchievement(achievement)) return;
+		data["achievement." + achievement] = "1";
+		SaveGameData();
+		Debug.Log("achievement: " + achievement);
+	}
+
+	public static bool HasAchievement(string achievement) { return Get("achievement." + achievement) == "1"; }
+
 	public static bool IsStageCompleted(int stage) { return Get("stage" + stage) == "won"; }
 
 	public static int Points {

@@ -14,6 +14,8 @@ public class Play
     {
         Engine.Out = output;
         GameData.SaveFolder = Directory.CreateTempSubdirectory("saves").FullName;
+        GameData.CurrentSlot = 0;
+        GameData.LoadGameData();
         Engine.Seed(1);
         Engine.SetScreen(1024, 768);
         Engine.LoadScene(scene);

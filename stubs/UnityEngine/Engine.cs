@@ -49,6 +49,13 @@ namespace UnityEngine
 
         public static void SetScreen(int width, int height) { Screen.width = width; Screen.height = height; }
         public static void SetMouse(float x, float y) { Input.mousePosition = new Vector3(x, y, 0); }
+        /// <summary>The key goes down in the next frame.</summary>
+        public static void PressKey(string key)
+        {
+            Input.pressed = (KeyCode)Enum.Parse(typeof(KeyCode), key, true);
+            Tick();
+        }
+
         public static void Seed(int seed) { Random.source = new System.Random(seed); }
 
         /// <summary>The object at that path, active or not; its parents are made as needed when create is set.</summary>
@@ -135,6 +142,7 @@ namespace UnityEngine
         /// <summary>Destroys what was destroyed this frame, then loads the scene asked for.</summary>
         public static void EndFrame()
         {
+            Input.pressed = null;
             foreach (GameObject go in destroyQueue.ToList()) DestroyTree(go);
             destroyQueue.Clear();
             if (levelToLoad != null)

@@ -46,8 +46,13 @@ namespace UnityEngine
 
     public static class Input
     {
+        internal static KeyCode? pressed;
         public static Vector3 mousePosition { get; internal set; }
+        /// <summary>True in the frame the key went down.</summary>
+        public static bool GetKeyDown(KeyCode key) { return pressed == key; }
     }
+
+    public enum KeyCode { Escape }
 
     public struct Ray
     {
