@@ -57,7 +57,7 @@ public static class Scenes
         Stage(2);
         Stage(3);
         Stage(4);
-        Stage(5, IronTowers(2));
+        Stage(5, IronTowers());
     }
 
     /// <summary>What every stage looks up, then the stage's own objects.</summary>
@@ -66,7 +66,8 @@ public static class Scenes
         string[] common = {
             "Stage: Stage" + n,
             "Spawner: CreepSpawner",
-            "Quickmenu: Quickmenu",
+            "Quickmenu: Quickmenu(archerButton=@Prefabs/ArcherButton, barrackButton=@Prefabs/BarrackButton, mageButton=@Prefabs/MageButton, "
+                + "lockedButton=@Prefabs/LockedButton, teleportButton=@Prefabs/TeleportButton, twisterButton=@Prefabs/TwisterButton)",
             "OverlayPause: ParticleFadeOut PackedSprite(hidden=true)",
             "PauseButton: PauseButton" + Button,
             "GuiBottom: GuiBottom",
@@ -79,20 +80,47 @@ public static class Scenes
             "Music Preparation: AudioSource",
             "Music Battle: AudioSource",
             "Music Boss: AudioSource",
-            "Plots/Plot1: @-100,50",
-            "Plots/Plot2: @100,50",
-            "Plots/Plot3: @0,-120",
+            Plot(1, -100, 50),
+            Plot(2, 100, 50),
+            Plot(3, 0, -120),
+            "Prefabs: inactive",
+            "Prefabs/Glow: PackedSprite",
+            "Prefabs/Ghost: TowerGhost",
+            "Prefabs/ArcherButton: ArcherTowerButton(glowPrefab=@Prefabs/Glow, ghostPrefab=@Prefabs/Ghost)" + Button,
+            "Prefabs/BarrackButton: BarrackTowerButton(glowPrefab=@Prefabs/Glow, ghostPrefab=@Prefabs/Ghost)" + Button,
+            "Prefabs/MageButton: MageTowerButton(glowPrefab=@Prefabs/Glow, ghostPrefab=@Prefabs/Ghost)" + Button,
+            "Prefabs/LockedButton: LockedButton" + Button,
+            "Prefabs/ArcherTower: TowerBase Collider",
+            "Prefabs/BarrackTower: TowerBase Collider",
+            "Prefabs/MageTower: TowerBase Collider",
         };
+        common = common.Concat(AbilityButton("TeleportButton")).Concat(AbilityButton("TwisterButton")).ToArray();
         string[] lines = new string[common.Length + own.Length];
         common.CopyTo(lines, 0);
         own.CopyTo(lines, common.Length);
         Engine.Scenes["Stage" + n] = () => Host.Build(lines);
     }
 
-    /// <summary>The towers an iron stage stands on its plots, hidden until the iron mode shows them.</summary>
-    static string[] IronTowers(int count)
+    static string Plot(int i, int x, int y)
     {
-        return new[] { "IronTowers" }.Concat(Enumerable.Range(1, count).Select(i =>
-            "IronTowers/Tower" + i + ": TowerBase(buildTerrain=@Plots/Plot" + i + ") inactive")).ToArray();
+        return "Plots/Plot" + i + ": BuildTerrainClickable(archerTower=@Prefabs/ArcherTower, barrackTower=@Prefabs/BarrackTower, "
+            + "mageTower=@Prefabs/MageTower) Collider @" + x + "," + y;
+    }
+
+    static string[] AbilityButton(string type)
+    {
+        string at = "Prefabs/" + type;
+        return new[] { at + ": " + type + "(glowPrefab=@Prefabs/Glow)" + Button, at + "/EffectBuy: PackedSprite", at + "/Pricetag",
+            at + "/powerrank1: PackedSprite", at + "/powerrank2: PackedSprite", at + "/powerrank3: PackedSprite" };
+    }
+
+    /// <summary>
+    /// The towers an iron stage stands on its plots, hidden until the iron mode shows them:
+    /// an arcane mage tower with its teleport and a barbarian barracks with its twister.</summary>
+    static string[] IronTowers()
+    {
+        return new[] { "IronTowers",
+            "IronTowers/ArcaneTower: TowerBase(buildTerrain=@Plots/Plot1) TeleportAbility Collider inactive @-100,50",
+            "IronTowers/BarbarianTower: TowerBase(buildTerrain=@Plots/Plot2) BarrackBarbarianTower Collider inactive @100,50" };
     }
 }

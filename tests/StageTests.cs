@@ -45,7 +45,7 @@ public class StageTests
         string output = play.Do("load Stage5", "tick");
         Assert.Contains("stage: Stage5 GAME_MODE_IRON, 3 waves, 1 lives, 1500 gold", output);
         Assert.False(Stage.IsTowerUnlocked("BarrackLvl1"));
-        Assert.Contains("show: IronTowers/Tower1\nhide: Plots/Plot1", output);
+        Assert.Contains("show: IronTowers/ArcaneTower\nhide: Plots/Plot1", output);
     }
 
     [Fact]

@@ -54,6 +54,7 @@ namespace UnityEngine
             copy.transform.position = position;
             copy.transform.rotation = rotation;
             Engine.Register(copy);
+            Engine.Log("new: " + copy.name);
             copy.AwakeTree();
             return (Object)map[original];
         }
