@@ -83,6 +83,8 @@ public static class Scenes
             Plot(1, -100, 50),
             Plot(2, 100, 50),
             Plot(3, 0, -120),
+            Plot(4, 0, 200),
+            "Hero: ProjectileTower(projectile=@Prefabs/TarBombProjectile, settings=hero_dwarf) Collider",
             "Prefabs: inactive",
             "Prefabs/Glow: PackedSprite",
             "Prefabs/Ghost: TowerGhost",
@@ -93,6 +95,10 @@ public static class Scenes
             "Prefabs/ArcherTower: TowerBase Collider",
             "Prefabs/BarrackTower: TowerBase Collider",
             "Prefabs/MageTower: TowerBase Collider",
+            "Prefabs/TeslaRay: TeslaRay(rayPrefab=@Prefabs/TeslaRay) PackedSprite",
+            "Prefabs/PolymorphRay: SorcererPolymorphRay PackedSprite",
+            "Prefabs/TarBombProjectile: TarBombProjectile(tarBombPrefab=@Prefabs/TarBomb)",
+            "Prefabs/TarBomb: TarBomb",
         };
         common = common.Concat(AbilityButton("TeleportButton")).Concat(AbilityButton("TwisterButton")).ToArray();
         string[] lines = new string[common.Length + own.Length];
@@ -116,11 +122,14 @@ public static class Scenes
 
     /// <summary>
     /// The towers an iron stage stands on its plots, hidden until the iron mode shows them:
-    /// an arcane mage tower with its teleport and a barbarian barracks with its twister.</summary>
+    /// an arcane mage tower with its teleport, a barbarian barracks with its twister, and a tesla
+    /// and a sorcerer tower that fire their rays.</summary>
     static string[] IronTowers()
     {
         return new[] { "IronTowers",
             "IronTowers/ArcaneTower: TowerBase(buildTerrain=@Plots/Plot1) TeleportAbility Collider inactive @-100,50",
-            "IronTowers/BarbarianTower: TowerBase(buildTerrain=@Plots/Plot2) BarrackBarbarianTower Collider inactive @100,50" };
+            "IronTowers/BarbarianTower: TowerBase(buildTerrain=@Plots/Plot2) BarrackBarbarianTower Collider inactive @100,50",
+            "IronTowers/TeslaTower: TowerBase(buildTerrain=@Plots/Plot3) ProjectileTower(projectile=@Prefabs/TeslaRay, settings=artillery_tesla) Collider inactive @-330,-180",
+            "IronTowers/SorcererTower: TowerBase(buildTerrain=@Plots/Plot4) ProjectileTower(projectile=@Prefabs/PolymorphRay, settings=mage_sorcerer) Collider inactive @-330,120" };
     }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// An enemy walking its lane point by point, at the speed its kind has in the settings (twice as
-/// fast on ice, out of sight in a tunnel). It costs lives at the lane's end and gives its gold
+/// fast on ice, half as fast in tar, out of sight in a tunnel). It costs lives at the lane's end and gives its gold
 /// when killed.
 /// </summary>
 public class Creep : MonoBehaviour
@@ -23,6 +23,7 @@ public class Creep : MonoBehaviour
 	private int lives;
 	private bool dead;
 	private bool paused;
+	private bool slowed;
 
 	public void Init(StageBase s, string enemy, Vector2[] path, int[] tunnelRow, int[] iceRow)
 	{
@@ -44,7 +45,8 @@ public class Creep : MonoBehaviour
 	void FixedUpdate()
 	{
 		if (paused || dead || lane == null) return;
-		progress += InStretch(ice, node) ? speed * 2 : speed;
+		progress += (InStretch(ice, node) ? speed * 2 : speed) * (slowed ? 0.5f : 1f);
+		slowed = false;
 		while (progress >= 1 && node < lane.Length - 1)
 		{
 			progress -= 1;
@@ -70,6 +72,7 @@ public class Creep : MonoBehaviour
 	}
 
 	public int GetCurrentNodeIndex() { return node; }
+	public int GetHealth() { return health; }
 	public bool IsDead() { return dead; }
 
 	/// <summary>Alive and in sight: not in a tunnel.</summary>
@@ -82,12 +85,16 @@ public class Creep : MonoBehaviour
 		if (health > 0) return;
 		dead = true;
 		Debug.Log("creep: " + kind + " killed");
+		if (GameSettings.GetEnemySetting(kind, "boss") > 0) GameAchievements.BossKilled(kind);
 		stage.AddGold(gold);
 		Destroy(gameObject);
 	}
 
 	public void ShowSmoke() { Debug.Log("creep: " + kind + " smoke"); }
 	public void ShowTeslaHit() { Debug.Log("creep: " + kind + " tesla hit"); }
+
+	/// <summary>Walks at half speed in the next frame.</summary>
+	public void Slow() { slowed = true; }
 
 	public void Pause() { paused = true; }
 	public void Unpause() { paused = false; }

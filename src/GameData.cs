@@ -54,6 +54,13 @@ public static class GameData
 		Debug.Log("achievement: " + achievement);
 	}
 
+	/// <summary>Adds one to a kept count and returns it.</summary>
+	public static int Count(string counter) {
+		int n = int.Parse(Get(counter, "0")) + 1;
+		data[counter] = n.ToString();
+		return n;
+	}
+
 	public static bool HasAchievement(string achievement) { return Get("achievement." + achievement) == "1"; }
 
 	public static bool IsStageCompleted(int stage) { return Get("stage" + stage) == "won"; }

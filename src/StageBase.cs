@@ -69,6 +69,7 @@ public class StageBase : MonoBehaviour
 		musicPreparation = GameObject.Find("Music Preparation").GetComponent<AudioSource>();
 		musicBattle = GameObject.Find("Music Battle").GetComponent<AudioSource>();
 
+		GameAchievements.StageStarted();
 		InitCustom();
 		LoadFlagPositions();
 		if (GameData.AspectRatio == GameData.aspectRatioEnum.ASPECT4BY3)
@@ -82,6 +83,9 @@ public class StageBase : MonoBehaviour
 			case Constants.gameMode.GAME_MODE_IRON: LoadIronMode(); break;
 			default: LoadCampaignMode(); break;
 		}
+		GameObject hero = GameObject.Find("Hero");
+		hero.transform.position = new Vector3(defendPoint.x, defendPoint.y, 0);
+		hero.SetActive(canUseHeroes);
 		Debug.Log("stage: " + GetType().Name + " " + GameData.GetGameMode() + ", " + waves.Length + " waves, " + currentLives + " lives, " + currentGold + " gold");
 
 		musicPreparation.volume = GameSoundManager.GetVolumeMusic();

@@ -116,8 +116,8 @@ namespace UnityEngine
         public static void Tick()
         {
             StartPending();
-            foreach (Behaviour b in Live()) Send(b, "FixedUpdate");
-            foreach (Behaviour b in Live()) Send(b, "Update");
+            foreach (Behaviour b in Live()) { StartOnce(b); Send(b, "FixedUpdate"); }
+            foreach (Behaviour b in Live()) { StartOnce(b); Send(b, "Update"); }
             foreach (Pending p in invokes.ToList())
                 if (--p.frames <= 0)
                 {
@@ -130,7 +130,14 @@ namespace UnityEngine
         /// <summary>Start, once, for each live script that has not had it.</summary>
         public static void StartPending()
         {
-            foreach (Behaviour b in Live().Where(b => !b.started)) { b.started = true; Send(b, "Start"); }
+            foreach (Behaviour b in Live()) StartOnce(b);
+        }
+
+        static void StartOnce(Behaviour b)
+        {
+            if (b.started || b.IsGone || !b.enabled || !b.gameObject.activeInHierarchy) return;
+            b.started = true;
+            Send(b, "Start");
         }
 
         static List<Behaviour> Live()

@@ -1,0 +1,58 @@
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// A tower (or hero) that fires its projectile at the creep in range furthest along its path,
+/// once each reload: a tesla ray that chains, a polymorph ray, or a tar bomb thrown on an arc.
+/// Range, reload and the rest come from its settings.
+/// </summary>
+public class ProjectileTower : MonoBehaviour
+{
+	public Transform projectile;
+	public string settings;
+
+	private StageBase stage;
+	private int cooldown;
+
+	void Start()
+	{
+		stage = GameObject.Find("Stage").GetComponent<StageBase>();
+	}
+
+	void FixedUpdate()
+	{
+		if (stage.Status != StageBase.states.LEVEL_PLAY || --cooldown > 0) return;
+		Creep target = null;
+		float range = GameSettings.GetTowerSetting(settings, "range");
+		foreach (Transform t in GameObject.Find("Spawner").transform)
+		{
+			Creep creep = t.GetComponent<Creep>();
+			float dx = t.position.x - transform.position.x;
+			float dy = t.position.y - transform.position.y;
+			if (creep.IsActive() && dx * dx + dy * dy <= range * range
+				&& (target == null || creep.GetCurrentNodeIndex() > target.GetCurrentNodeIndex()))
+				target = creep;
+		}
+		if (target == null) return;
+		cooldown = (int)GameSettings.GetTowerSetting(settings, "reload");
+		Debug.Log("fire: " + name + " at " + target.name);
+
+		Transform shot = Instantiate(projectile, transform.position, Quaternion.identity) as Transform;
+		stage.AddProjectile(shot);
+		Ray ray = shot.GetComponent<Ray>();
+		if (ray != null)
+		{
+			ray.Aim(target, transform.position, stage);
+			TeslaRay tesla = ray as TeslaRay;
+			if (tesla != null)
+			{
+				ArrayList struck = new ArrayList();
+				tesla.Init(target, (int)GameSettings.GetTowerSetting(settings, "jumps"), 1, ref struck, stage);
+			}
+			return;
+		}
+		TarBombProjectile bomb = shot.GetComponent<TarBombProjectile>();
+		bomb.SetLevel((int)GameSettings.GetTowerSetting(settings, "level"));
+		bomb.Launch(transform.position, target.transform.position, stage, (int)GameSettings.GetTowerSetting(settings, "flight"));
+	}
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+
+/// <summary>A puddle of tar: creeps in it walk at half speed until it dries, later at higher levels.</summary>
+public class TarBomb : MonoBehaviour
+{
+	private int level;
+	private StageBase stage;
+	private int frames;
+
+	public void SetLevel(int l)
+	{
+		level = l;
+		frames = l * (int)GameSettings.GetTowerSetting("hero_dwarf", "tarDuration");
+	}
+
+	public void SetStage(StageBase s)
+	{
+		stage = s;
+		Debug.Log("tar: level " + level + " at (" + transform.position.x + ", " + transform.position.y + ")");
+	}
+
+	void FixedUpdate()
+	{
+		if (stage.Status != StageBase.states.LEVEL_PLAY) return;
+		float radius = GameSettings.GetTowerSetting("hero_dwarf", "tarRadius");
+		foreach (Transform t in GameObject.Find("Spawner").transform)
+		{
+			float dx = t.position.x - transform.position.x;
+			float dy = t.position.y - transform.position.y;
+			if (dx * dx + dy * dy <= radius * radius) t.GetComponent<Creep>().Slow();
+		}
+		if (--frames <= 0)
+		{
+			Debug.Log("tar: dried");
+			Destroy(gameObject);
+		}
+	}
+}
