@@ -58,6 +58,30 @@ public static class Scenes
         Stage(3);
         Stage(4);
         Stage(5, IronTowers());
+        Stage(6, IronTowers().Concat(new[] {
+            "Stage/Deco",
+            "Stage/Deco/BossCorpse: PackedSprite(hidden=true)",
+            "Stage/Soldier1: SoldierImperial @-60,380",
+            "Stage/Soldier2: SoldierImperial @0,400",
+            "Stage/Soldier3: SoldierImperial @60,380" }).ToArray());
+        Stage(7, IronTowers().Concat(new[] { "Stage/Glow1: PackedSprite", "Stage/Glow2: PackedSprite" }).ToArray());
+        Stage(8, IronTowers().Concat(new[] {
+            "Stage/Glow1: PackedSprite",
+            "Stage/Sasquash Cave Top: PackedSprite Collider(size=120;80;0) SasquatchCave @300,200" }).ToArray());
+        Stage(9, IronTowers().Concat(new[] { "Stage/Glow1: PackedSprite", "Corpse: PackedSprite" }).ToArray());
+        Stage(10);
+        Stage(11, "Stage: LavaSpawn");
+        Stage(12, "Veznan: CreepVeznan", "Stage/ForSale: PackedSprite");
+        Stage(13, "Stage/Fredo: PackedSprite");
+        Stage(14);
+        Stage(15, "Stage: RottenSpawn", "Stage/Portal: PackedSprite", "Stage/Bubble1: ExtraBubble PackedSprite",
+            "Stage/Bubble2: ExtraBubble PackedSprite");
+        Stage(16);
+        Stage(17, "Stage/Barricade1: Barricade PackedSprite @-527,39", "Stage/Barricade2: Barricade PackedSprite @-531,-227",
+            "Stage/Barricade3: Barricade PackedSprite @-700,300", "Stage/Flag: PackedSprite");
+        Stage(18);
+        Stage(19, "Stage/Mushroom1: Mushroom Collider @-300,-200", "Stage/Mushroom2: Mushroom Collider @200,300",
+            "Stage/Mushroom3: Mushroom Collider @500,-100");
     }
 
     /// <summary>What every stage looks up, then the stage's own objects.</summary>

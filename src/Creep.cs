@@ -24,6 +24,7 @@ public class Creep : MonoBehaviour
 	private bool dead;
 	private bool paused;
 	private bool slowed;
+	private bool blocked;
 
 	public void Init(StageBase s, string enemy, Vector2[] path, int[] tunnelRow, int[] iceRow)
 	{
@@ -45,6 +46,11 @@ public class Creep : MonoBehaviour
 	void FixedUpdate()
 	{
 		if (paused || dead || lane == null) return;
+		if (blocked)
+		{
+			blocked = false;
+			return;
+		}
 		progress += (InStretch(ice, node) ? speed * 2 : speed) * (slowed ? 0.5f : 1f);
 		slowed = false;
 		while (progress >= 1 && node < lane.Length - 1)
@@ -95,6 +101,9 @@ public class Creep : MonoBehaviour
 
 	/// <summary>Walks at half speed in the next frame.</summary>
 	public void Slow() { slowed = true; }
+
+	/// <summary>Stands still in the next frame.</summary>
+	public void Block() { blocked = true; }
 
 	public void Pause() { paused = true; }
 	public void Unpause() { paused = false; }

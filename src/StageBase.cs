@@ -186,6 +186,15 @@ public class StageBase : MonoBehaviour
 			guiBottom.Notify((Constants.notificationType)int.Parse(notification));
 	}
 
+	/// <summary>The first lane of a path entry.</summary>
+	public Vector2[] Lane(int entry) { return path[entry][0]; }
+
+	/// <summary>Sends creeps that come outside the waves onto a path entry.</summary>
+	public void SpawnExtra(string enemy, int count, int entry)
+	{
+		spawner.Launch(new Wave(new WaveSpawn[] { new WaveSpawn(enemy, "", 0, count) }, 0, entry), path[entry], GetTunnel(entry), GetIce(entry));
+	}
+
 	protected virtual bool HasEnemies()
 	{
 		return spawner.transform.childCount > 0;

@@ -108,4 +108,6 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
+    /// <summary>Only the namespace is used (one game file imports it); a namespace needs a type to exist.</summary>
+    internal static class Namespace { }
 }
