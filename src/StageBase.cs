@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -240,7 +241,14 @@ public class StageBase : MonoBehaviour
 
 	public void AddProjectile(Transform t)
 	{
+		projectiles.RemoveAll(p => p == null);
 		projectiles.Add(t);
+	}
+
+	/// <summary>The rays of the projectiles still in play.</summary>
+	List<Ray> Rays()
+	{
+		return projectiles.Where(p => p != null && p.GetComponent<Ray>() != null).Select(p => p.GetComponent<Ray>()).ToList();
 	}
 
 	/// <summary>Stops the waves, the creeps and the projectiles; with pauseMusic the music too.</summary>
@@ -249,8 +257,7 @@ public class StageBase : MonoBehaviour
 		if (status != states.LEVEL_PLAY) return;
 		status = states.LEVEL_PAUSE;
 		spawner.Pause();
-		foreach (Transform p in projectiles)
-			if (p != null && p.GetComponent<Ray>() != null) p.GetComponent<Ray>().Pause();
+		foreach (Ray ray in Rays()) ray.Pause();
 		PauseCustom();
 		if (pauseMusic) PauseMusic();
 		Debug.Log("pause");
@@ -261,8 +268,7 @@ public class StageBase : MonoBehaviour
 		if (status != states.LEVEL_PAUSE) return;
 		status = states.LEVEL_PLAY;
 		spawner.Unpause();
-		foreach (Transform p in projectiles)
-			if (p != null && p.GetComponent<Ray>() != null) p.GetComponent<Ray>().Unpause();
+		foreach (Ray ray in Rays()) ray.Unpause();
 		UnpauseCustom();
 		if (unpauseMusic) UnpauseMusic();
 		Debug.Log("unpause");

@@ -21,6 +21,14 @@ public class Play
         Engine.LoadScene(scene);
     }
 
+    /// <summary>Kills every creep walking, but Veznan when spareVeznan is set (the towers' part, in a test).</summary>
+    public static void KillCreeps(bool spareVeznan = false)
+    {
+        foreach (Transform t in Engine.At("Spawner").transform)
+            if (!(spareVeznan && t.GetComponent<Creep>() is CreepVeznan))
+                t.GetComponent<Creep>().Damage(100000, Constants.damageType.P_ARMOR, 0, false);
+    }
+
     /// <summary>Runs the commands and returns what they printed.</summary>
     public string Do(params string[] commands)
     {

@@ -50,8 +50,7 @@ public class QuickmenuTests
         while (Stage.GetGold() < 70)
         {
             output = play.Do("tick");
-            foreach (Transform t in Engine.At("Spawner").transform)
-                t.GetComponent<Creep>().Damage(1000, Constants.damageType.P_ARMOR, 0, false);
+            Play.KillCreeps();
         }
         Assert.Contains("anim: Quickmenu/ArcherButton static", play.Do("tick"));
         Assert.Contains("tower: ArcherLvl1 built on Plot3", play.Do("click Quickmenu/ArcherButton"));

@@ -65,9 +65,7 @@ public class StageObjectTests
         while (!output.Contains("creep: EnemyVeznan enters"))
         {
             output = play.Do("tick");
-            foreach (Transform t in Engine.At("Spawner").transform)
-                if (!(t.GetComponent<Creep>() is CreepVeznan))
-                    t.GetComponent<Creep>().Damage(100000, Constants.damageType.P_ARMOR, 0, false);
+            Play.KillCreeps(true);
         }
         Assert.Contains("sound: Music Boss playing", output);
         Assert.Equal(StageBase.states.LEVEL_PLAY, Stage.Status);

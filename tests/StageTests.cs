@@ -9,12 +9,6 @@ public class StageTests
 
     static int Count(string output, string line) { return Regex.Matches(output, Regex.Escape(line)).Count; }
 
-    static void KillAll()
-    {
-        foreach (Transform t in Engine.At("Spawner").transform)
-            t.GetComponent<Creep>().Damage(100000, Constants.damageType.P_ARMOR, 0, false);
-    }
-
     /// <summary>Runs the frames with every creep killed as it comes.</summary>
     static string Ticks(Play play, string load, int frames)
     {
@@ -22,7 +16,7 @@ public class StageTests
         for (int i = 0; i < frames; i++)
         {
             output += play.Do("tick");
-            KillAll();
+            Play.KillCreeps();
         }
         return output;
     }

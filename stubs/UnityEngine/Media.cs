@@ -26,7 +26,7 @@ namespace UnityEngine
 
         public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
         {
-            hitInfo = new RaycastHit { point = ray.origin };
+            hitInfo = new RaycastHit();
             Vector3 p = transform.position;
             return enabled && System.Math.Abs(ray.origin.x - p.x) <= size.x / 2 && System.Math.Abs(ray.origin.y - p.y) <= size.y / 2;
         }
@@ -62,7 +62,6 @@ namespace UnityEngine
 
     public struct RaycastHit
     {
-        public Vector3 point;
     }
 
     public static class Resources
