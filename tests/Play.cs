@@ -13,7 +13,8 @@ public class Play
     public Play(string scene = "MainMenu")
     {
         Engine.Out = output;
-        GameData.SaveFolder = Directory.CreateTempSubdirectory("saves").FullName;
+        GameData.SaveFolder = Path.Combine(Path.GetTempPath(), "tower-defence-test-saves");
+        if (Directory.Exists(GameData.SaveFolder)) Directory.Delete(GameData.SaveFolder, true);
         GameData.CurrentSlot = 0;
         GameData.LoadGameData();
         Engine.Seed(1);
