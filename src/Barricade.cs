@@ -13,12 +13,9 @@ public class Barricade : MonoBehaviour
 	{
 		Stage17 stage = transform.parent.GetComponent<Stage17>();
 		if (destroyed || stage.Status != StageBase.states.LEVEL_PLAY) return;
-		foreach (Transform t in GameObject.Find("Spawner").transform)
+		foreach (Creep creep in GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, 40))
 		{
-			float dx = t.position.x - transform.position.x;
-			float dy = t.position.y - transform.position.y;
-			if (dx * dx + dy * dy > 40 * 40) continue;
-			t.GetComponent<Creep>().Block();
+			creep.Block();
 			if (--health > 0) continue;
 			for (int i = 0; i < 3; i++)
 				if (stage.GetBarricade(i) == this) stage.DestroyBarricade(i);

@@ -43,6 +43,19 @@ public class CreepSpawner : MonoBehaviour
 
 	public bool IsIdle() { return pending.Count == 0; }
 
+	/// <summary>The creeps walking within that distance of a point.</summary>
+	public List<Creep> CreepsNear(Vector3 point, float radius)
+	{
+		var near = new List<Creep>();
+		foreach (Transform t in transform)
+		{
+			float dx = t.position.x - point.x;
+			float dy = t.position.y - point.y;
+			if (dx * dx + dy * dy <= radius * radius) near.Add(t.GetComponent<Creep>());
+		}
+		return near;
+	}
+
 	void FixedUpdate()
 	{
 		if (paused) return;

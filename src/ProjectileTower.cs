@@ -24,15 +24,9 @@ public class ProjectileTower : MonoBehaviour
 		if (stage.Status != StageBase.states.LEVEL_PLAY || --cooldown > 0) return;
 		Creep target = null;
 		float range = GameSettings.GetTowerSetting(settings, "range");
-		foreach (Transform t in GameObject.Find("Spawner").transform)
-		{
-			Creep creep = t.GetComponent<Creep>();
-			float dx = t.position.x - transform.position.x;
-			float dy = t.position.y - transform.position.y;
-			if (creep.IsActive() && dx * dx + dy * dy <= range * range
-				&& (target == null || creep.GetCurrentNodeIndex() > target.GetCurrentNodeIndex()))
+		foreach (Creep creep in GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, range))
+			if (creep.IsActive() && (target == null || creep.GetCurrentNodeIndex() > target.GetCurrentNodeIndex()))
 				target = creep;
-		}
 		if (target == null) return;
 		cooldown = (int)GameSettings.GetTowerSetting(settings, "reload");
 		Debug.Log("fire: " + name + " at " + target.name);

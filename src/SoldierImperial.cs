@@ -17,11 +17,7 @@ public class SoldierImperial : MonoBehaviour
 	void FixedUpdate()
 	{
 		if (paused || IsDead()) return;
-		foreach (Transform t in GameObject.Find("Spawner").transform)
-		{
-			float dx = t.position.x - transform.position.x;
-			float dy = t.position.y - transform.position.y;
-			if (dx * dx + dy * dy <= 30 * 30 && --health == 0) Debug.Log("soldier: " + name + " fell");
-		}
+		health -= GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, 30).Count;
+		if (IsDead()) Debug.Log("soldier: " + name + " fell");
 	}
 }

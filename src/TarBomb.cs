@@ -23,12 +23,8 @@ public class TarBomb : MonoBehaviour
 	{
 		if (stage.Status != StageBase.states.LEVEL_PLAY) return;
 		float radius = GameSettings.GetTowerSetting("hero_dwarf", "tarRadius");
-		foreach (Transform t in GameObject.Find("Spawner").transform)
-		{
-			float dx = t.position.x - transform.position.x;
-			float dy = t.position.y - transform.position.y;
-			if (dx * dx + dy * dy <= radius * radius) t.GetComponent<Creep>().Slow();
-		}
+		foreach (Creep creep in GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, radius))
+			creep.Slow();
 		if (--frames <= 0)
 		{
 			Debug.Log("tar: dried");
