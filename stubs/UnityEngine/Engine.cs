@@ -13,7 +13,6 @@ namespace UnityEngine
         public const float FrameTime = 0.02f;
         public static TextWriter Out = Console.Out;
         public static readonly Dictionary<string, Action> Scenes = new Dictionary<string, Action>();
-        public static string SceneName { get; private set; }
         public static int Errors { get; private set; }
         public static bool Quitting { get { return quit; } }
 
@@ -62,10 +61,8 @@ namespace UnityEngine
         public static GameObject At(string path, bool create = false)
         {
             GameObject found = null;
-            string sofar = null;
             foreach (string part in path.Split('/'))
             {
-                sofar = sofar == null ? part : sofar + "/" + part;
                 GameObject next = found == null
                     ? Objects().FirstOrDefault(g => g.transform.parent == null && g.name == part)
                     : found.transform.children.Select(c => c.gameObject).FirstOrDefault(g => !g.destroyed && g.name == part);
@@ -93,7 +90,6 @@ namespace UnityEngine
             foreach (GameObject go in all.Where(g => !g.keep && !g.KeptByParent()).ToList()) { go.destroyed = true; all.Remove(go); }
             invokes.Clear();
             destroyQueue.Clear();
-            SceneName = name;
             if (Scenes.TryGetValue(name, out Action build))
             {
                 build();
