@@ -58,7 +58,7 @@ public class StageBase : MonoBehaviour
 	public int GetGold() { return currentGold; }
 	public int GetLives() { return currentLives; }
 	public states Status { get { return status; } }
-	public bool IsTowerUnlocked(string tower) { return unlockedTowers.ContainsKey(tower); }
+	public bool IsTowerUnlocked(string tower) { bool unlocked; return unlockedTowers.TryGetValue(tower, out unlocked) && unlocked; }
 
 	protected virtual void Start()
 	{

@@ -37,6 +37,12 @@ public class QuickmenuTests
         Assert.Null(Engine.At("Quickmenu/ArcherButton").GetComponent<LockedButton>());
         Assert.DoesNotContain("built", play.Do("click Quickmenu/BarrackButton", "tick"));
         Assert.Equal(220, Stage.GetGold());
+
+        play.Do("load Stage1", "tick", "click Plots/Plot1", "tick");
+        Assert.NotNull(Engine.At("Quickmenu/ArcherButton").GetComponent<LockedButton>());
+        Assert.NotNull(Engine.At("Quickmenu/MageButton").GetComponent<LockedButton>());
+        Assert.DoesNotContain("built", play.Do("click Quickmenu/ArcherButton", "click Quickmenu/MageButton", "tick"));
+        Assert.Equal(265, Stage.GetGold());
     }
 
     [Fact]
