@@ -47,7 +47,7 @@ public static class Scenes
             "Upgrade Screen: UpgradeScreen",
             "Upgrade Screen/ResetButton: UpgradeResetButton" + Button);
 
-        Stage(1,
+        Stage(1, new[] { -230, -70, 250, -170, -210, -150, -140, 200 },
             "Stage/Tutorial: TutorialScreen Collider",
             "Stage/BalloonBuildHere: PackedSprite(hidden=true)",
             "Stage/BalloonNotification: PackedSprite(hidden=true)",
@@ -56,7 +56,7 @@ public static class Scenes
             "Stage/BalloonRoad: PackedSprite(hidden=true)");
         Stage(2);
         Stage(3);
-        Stage(4);
+        Stage(4, new[] { 10, 490, -10, -370, 160, 470, -160, -380 });
         Stage(5, IronTowers());
         Stage(6, IronTowers().Concat(new[] {
             "Stage/Deco",
@@ -69,23 +69,31 @@ public static class Scenes
             "Stage/Glow1: PackedSprite",
             "Stage/Sasquash Cave Top: PackedSprite Collider(size=120;80;0) SasquatchCave @300,200" }).ToArray());
         Stage(9, IronTowers().Concat(new[] { "Stage/Glow1: PackedSprite", "Corpse: PackedSprite" }).ToArray());
-        Stage(10);
-        Stage(11, "Stage: LavaSpawn");
-        Stage(12, "Veznan: CreepVeznan", "Stage/ForSale: PackedSprite");
+        Stage(10, new[] { -130, 220, -140, 440, -230, -10, -270, -230 });
+        Stage(11, new[] { 80, 380, -80, 390, -80, 510, 80, 500 }, "Stage: LavaSpawn");
+        Stage(12, new[] { -180, -220, 40, -10, 210, -460, -100, -220 }, "Veznan: CreepVeznan", "Stage/ForSale: PackedSprite");
         Stage(13, "Stage/Fredo: PackedSprite");
-        Stage(14);
-        Stage(15, "Stage: RottenSpawn", "Stage/Portal: PackedSprite", "Stage/Bubble1: ExtraBubble PackedSprite",
-            "Stage/Bubble2: ExtraBubble PackedSprite");
-        Stage(16);
-        Stage(17, "Stage/Barricade1: Barricade PackedSprite @-527,39", "Stage/Barricade2: Barricade PackedSprite @-531,-227",
-            "Stage/Barricade3: Barricade PackedSprite @-700,300", "Stage/Flag: PackedSprite");
+        Stage(14, new[] { -490, -150, -710, -30, -420, 0, 370, -220 });
+        Stage(15, new[] { -410, -100, -240, -200, -610, -140, -690, -140 }, "Stage: RottenSpawn", "Stage/Portal: PackedSprite",
+            "Stage/Bubble1: ExtraBubble PackedSprite", "Stage/Bubble2: ExtraBubble PackedSprite");
+        Stage(16, new[] { -520, -40, -670, 110, -310, 60, -600, -40 });
+        Stage(17, new[] { 500, 130, 310, 130, -400, -250, 670, -20 }, "Stage/Barricade1: Barricade PackedSprite @-527,39",
+            "Stage/Barricade2: Barricade PackedSprite @-531,-227", "Stage/Barricade3: Barricade PackedSprite @-700,300", "Stage/Flag: PackedSprite");
         Stage(18);
         Stage(19, "Stage/Mushroom1: Mushroom Collider @-300,-200", "Stage/Mushroom2: Mushroom Collider @200,300",
             "Stage/Mushroom3: Mushroom Collider @500,-100");
     }
 
-    /// <summary>What every stage looks up, then the stage's own objects.</summary>
+    /// <summary>The four build plots (x, y pairs) of the stages whose paths they reach.</summary>
+    static readonly int[] Plots = { -100, 50, 100, 50, 0, -120, 0, 200 };
+
     static void Stage(int n, params string[] own)
+    {
+        Stage(n, Plots, own);
+    }
+
+    /// <summary>What every stage looks up, its build plots (x, y pairs), then the stage's own objects.</summary>
+    static void Stage(int n, int[] plots, params string[] own)
     {
         string[] common = {
             "Stage: Stage" + n,
@@ -104,10 +112,6 @@ public static class Scenes
             "Music Preparation: AudioSource",
             "Music Battle: AudioSource",
             "Music Boss: AudioSource",
-            Plot(1, -100, 50),
-            Plot(2, 100, 50),
-            Plot(3, 0, -120),
-            Plot(4, 0, 200),
             "Hero: ProjectileTower(projectile=@Prefabs/TarBombProjectile, settings=hero_dwarf) Collider",
             "Prefabs: inactive",
             "Prefabs/Glow: PackedSprite",
@@ -116,15 +120,17 @@ public static class Scenes
             "Prefabs/BarrackButton: BarrackTowerButton(glowPrefab=@Prefabs/Glow, ghostPrefab=@Prefabs/Ghost)" + Button,
             "Prefabs/MageButton: MageTowerButton(glowPrefab=@Prefabs/Glow, ghostPrefab=@Prefabs/Ghost)" + Button,
             "Prefabs/LockedButton: LockedButton" + Button,
-            "Prefabs/ArcherTower: TowerBase Collider",
-            "Prefabs/BarrackTower: TowerBase Collider",
-            "Prefabs/MageTower: TowerBase Collider",
+            "Prefabs/ArcherTower: TowerBase ProjectileTower(projectile=@Prefabs/Arrow, settings=archer_level1) Collider",
+            "Prefabs/BarrackTower: TowerBase ProjectileTower(projectile=@Prefabs/Arrow, settings=barrack_level1, rangeSetting=rangeRally) Collider",
+            "Prefabs/MageTower: TowerBase ProjectileTower(projectile=@Prefabs/Arrow, settings=mage_level1) Collider",
+            "Prefabs/Arrow: Arrow",
             "Prefabs/TeslaRay: TeslaRay(rayPrefab=@Prefabs/TeslaRay) PackedSprite",
             "Prefabs/PolymorphRay: SorcererPolymorphRay PackedSprite",
             "Prefabs/TarBombProjectile: TarBombProjectile(tarBombPrefab=@Prefabs/TarBomb)",
             "Prefabs/TarBomb: TarBomb",
         };
-        common = common.Concat(AbilityButton("TeleportButton")).Concat(AbilityButton("TwisterButton")).ToArray();
+        common = common.Concat(AbilityButton("TeleportButton")).Concat(AbilityButton("TwisterButton"))
+            .Concat(Enumerable.Range(0, plots.Length / 2).Select(i => Plot(i + 1, plots[2 * i], plots[2 * i + 1]))).ToArray();
         string[] lines = new string[common.Length + own.Length];
         common.CopyTo(lines, 0);
         own.CopyTo(lines, common.Length);

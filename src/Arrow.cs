@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// A projectile thrown on an arc: from (xOrig, yOrig) at xSpeed and ySpeed a frame, falling by g;
-/// t0 counts its frames in the air. Where it lands it shows its decal.
+/// t0 counts its frames in the air. Where it lands it shows its decal, and hurts the creep it was
+/// aimed at.
 /// </summary>
 public class Arrow : MonoBehaviour
 {
@@ -14,6 +15,15 @@ public class Arrow : MonoBehaviour
 	protected float ySpeed;
 	protected StageBase stage;
 	private int flightTime;
+	private Creep target;
+	private int damage;
+
+	/// <summary>The creep it is fired at, which takes that damage when it lands.</summary>
+	public void Aim(Creep creep, int d)
+	{
+		target = creep;
+		damage = d;
+	}
 
 	/// <summary>Throws it from one point so that it lands on the other after that many frames.</summary>
 	public void Launch(Vector3 from, Vector3 to, StageBase s, int frames)
@@ -42,6 +52,7 @@ public class Arrow : MonoBehaviour
 
 	public virtual void ShowDecal()
 	{
+		if (target != null) target.Damage(damage, Constants.damageType.P_ARMOR, 0, false);
 		Destroy(gameObject);
 	}
 }

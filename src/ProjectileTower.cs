@@ -3,13 +3,15 @@ using UnityEngine;
 
 /// <summary>
 /// A tower (or hero) that fires its projectile at the creep in range furthest along its path,
-/// once each reload: a tesla ray that chains, a polymorph ray, or a tar bomb thrown on an arc.
-/// Range, reload and the rest come from its settings.
+/// once each reload: a tesla ray that chains, a polymorph ray, a tar bomb thrown on an arc, or an
+/// arrow (or bolt) that deals its damage to that creep. Range, reload and the rest come from its
+/// settings; rangeSetting names the range's key.
 /// </summary>
 public class ProjectileTower : MonoBehaviour
 {
 	public Transform projectile;
 	public string settings;
+	public string rangeSetting = "range";
 
 	private StageBase stage;
 	private int cooldown;
@@ -23,7 +25,7 @@ public class ProjectileTower : MonoBehaviour
 	{
 		if (stage.Status != StageBase.states.LEVEL_PLAY || --cooldown > 0) return;
 		Creep target = null;
-		float range = GameSettings.GetTowerSetting(settings, "range");
+		float range = GameSettings.GetTowerSetting(settings, rangeSetting);
 		foreach (Creep creep in GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, range))
 			if (creep.IsActive() && (target == null || creep.GetCurrentNodeIndex() > target.GetCurrentNodeIndex()))
 				target = creep;
@@ -45,8 +47,10 @@ public class ProjectileTower : MonoBehaviour
 			}
 			return;
 		}
-		TarBombProjectile bomb = shot.GetComponent<TarBombProjectile>();
-		bomb.SetLevel((int)GameSettings.GetTowerSetting(settings, "level"));
-		bomb.Launch(transform.position, target.transform.position, stage, (int)GameSettings.GetTowerSetting(settings, "flight"));
+		Arrow arrow = shot.GetComponent<Arrow>();
+		TarBombProjectile bomb = arrow as TarBombProjectile;
+		if (bomb != null) bomb.SetLevel((int)GameSettings.GetTowerSetting(settings, "level"));
+		else arrow.Aim(target, (int)GameSettings.GetTowerSetting(settings, "damage"));
+		arrow.Launch(transform.position, target.transform.position, stage, (int)GameSettings.GetTowerSetting(settings, "flight"));
 	}
 }

@@ -204,6 +204,7 @@ public class StageBase : MonoBehaviour
 	void EndLevel(states end)
 	{
 		status = end;
+		spawner.Pause();
 		DisablePowers();
 		musicBattle.Stop();
 		if (end == states.LEVEL_WON)

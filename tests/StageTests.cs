@@ -87,6 +87,11 @@ public class StageTests
         Assert.Contains("lives: 0", output);
         Assert.Equal(1, Count(output, "defeat"));
         Assert.Equal(StageBase.states.LEVEL_LOST, Stage.Status);
+        Vector3 walking = Engine.At("Spawner").transform.GetChild(0).position;
+        output = play.Do("tick 3000");
+        Assert.DoesNotContain("enters", output);
+        Assert.DoesNotContain("lives:", output);
+        Assert.Equal(walking, Engine.At("Spawner").transform.GetChild(0).position);
 
         GameData.CurrentSlot = 1;
         GameData.LoadGameData();
@@ -96,6 +101,20 @@ public class StageTests
         Assert.Contains("victory", output);
         Assert.DoesNotContain("defeat", output);
         Assert.True(GameData.IsStageCompleted(2));
+    }
+
+    [Fact]
+    public void TowersBuiltFromTheQuickmenuKillTheCreepsInTheirRangeAndWinTheStage()
+    {
+        var play = new Play();
+        play.Do("load Stage1", "tick 70", "click Stage/Tutorial", "click Plots/Plot1", "tick", "click Quickmenu/BarrackButton", "tick",
+            "click Plots/Plot2", "tick", "click Quickmenu/ArcherButton", "tick", "click Plots/Plot3", "tick", "click Quickmenu/MageButton");
+        string output = play.Do("tick 8000");
+        Assert.Contains("fire: Plot1Tower at EnemyGoblin\nnew: Arrow", output);
+        Assert.Equal(56, Count(output, " killed"));
+        Assert.DoesNotContain("got through", output);
+        Assert.Contains("victory", output);
+        Assert.True(GameData.IsStageCompleted(1));
     }
 
     [Fact]
