@@ -72,16 +72,17 @@ public static class Scenes
         Stage(10, new[] { -130, 220, -140, 440, -230, -10, -270, -230 });
         Stage(11, new[] { 80, 380, -80, 390, -80, 510, 80, 500 }, "Stage: LavaSpawn");
         Stage(12, new[] { -180, -220, 40, -10, 210, -460, -100, -220 }, "Veznan: CreepVeznan", "Stage/ForSale: PackedSprite");
-        Stage(13, "Stage/Fredo: PackedSprite");
-        Stage(14, new[] { -490, -150, -710, -30, -420, 0, 370, -220 });
+        Stage(13, new[] { 20, -400, 120, -240, -360, -180, 400, -40, -40, -360, 200, -500, 20, -480, -300, 0 }, "Stage/Fredo: PackedSprite");
+        Stage(14, new[] { -840, -160, -500, -160, -680, -20, -420, 20, -580, -160, 380, -20, -280, -140, -760, -180 });
         Stage(15, new[] { -410, -100, -240, -200, -610, -140, -690, -140 }, "Stage: RottenSpawn", "Stage/Portal: PackedSprite",
             "Stage/Bubble1: ExtraBubble PackedSprite", "Stage/Bubble2: ExtraBubble PackedSprite");
-        Stage(16, new[] { -520, -40, -670, 110, -310, 60, -600, -40 });
-        Stage(17, new[] { 500, 130, 310, 130, -400, -250, 670, -20 }, "Stage/Barricade1: Barricade PackedSprite @-527,39",
-            "Stage/Barricade2: Barricade PackedSprite @-531,-227", "Stage/Barricade3: Barricade PackedSprite @-700,300", "Stage/Flag: PackedSprite");
+        Stage(16, new[] { -540, -60, -680, 120, -320, 80, -600, 120, -340, -100, -620, -60, -520, 120, -140, -40 });
+        Stage(17, new[] { -480, -80, 280, 140, -400, -80, -420, -260, 500, 140, -200, 160, -620, -180, 640, 140 },
+            "Stage/Barricade1: Barricade PackedSprite @-527,39", "Stage/Barricade2: Barricade PackedSprite @-531,-227",
+            "Stage/Barricade3: Barricade PackedSprite @-700,300", "Stage/Flag: PackedSprite");
         Stage(18);
-        Stage(19, "Stage/Mushroom1: Mushroom Collider @-300,-200", "Stage/Mushroom2: Mushroom Collider @200,300",
-            "Stage/Mushroom3: Mushroom Collider @500,-100");
+        Stage(19, new[] { 100, 40, -160, 100, -100, -80, -340, -60, 20, -120, -240, 100, 180, 40, -160, -120 },
+            "Stage/Mushroom1: Mushroom Collider @-300,-200", "Stage/Mushroom2: Mushroom Collider @200,300", "Stage/Mushroom3: Mushroom Collider @500,-100");
     }
 
     /// <summary>The four build plots (x, y pairs) of the stages whose paths they reach.</summary>
