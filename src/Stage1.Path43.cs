@@ -2,7 +2,6 @@ using UnityEngine;
 
 public partial class Stage1 : StageBase
 {
-	// Token: 0x06001C2A RID: 7210 RVA: 0x000FFF08 File Offset: 0x000FE108
 	protected override void LoadPath43()
 	{
 		// Every call builds a new jagged array and assigns it to path, replacing whatever was
