@@ -6,10 +6,10 @@ public partial class Stage16 : StageBase
 	{
 		this.tunnels = new int[3][];
 		// Float casts keep 1024x768 at 1.333, not integer 1.
-		float num = (float)Screen.width / (float)Screen.height;
+		float aspectRatio = (float)Screen.width / (float)Screen.height;
 		// Within 0.1 of 4:3 counts as 4:3, so 1280x1024 (1.25) uses this layout; 16:10 (1.6) does
 		// not.
-		if (Mathf.Abs(num - 1.33333f) < 0.1f)
+		if (Mathf.Abs(aspectRatio - 1.33333f) < 0.1f)
 		{
 			this.tunnels[0] = new int[]
 			{
