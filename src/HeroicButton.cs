@@ -12,7 +12,7 @@ public class HeroicButton : MonoBehaviour {
 	void Start() {
 		sprite = (PackedSprite) GetComponent ("PackedSprite");
 		stageSelect = (StageSelect) (transform.parent.GetComponent ("StageSelect"));
-		tip = (Transform) transform.FindChild ("HeroicTip");
+		tip = transform.FindChild ("HeroicTip");
 		// The tip stays hidden until the pointer is over the locked button.
 		tip.gameObject.SetActive(false);
 	}
