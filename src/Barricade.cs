@@ -8,12 +8,18 @@ public class Barricade : MonoBehaviour
 {
 	public int health = 200;
 	private bool destroyed;
+	private CreepSpawner spawner;
+
+	void Start()
+	{
+		spawner = GameObject.Find("Spawner").GetComponent<CreepSpawner>();
+	}
 
 	void FixedUpdate()
 	{
 		Stage17 stage = transform.parent.GetComponent<Stage17>();
 		if (destroyed || stage.Status != StageBase.states.LEVEL_PLAY) return;
-		foreach (Creep creep in GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, 40))
+		foreach (Creep creep in spawner.CreepsNear(transform.position, 40))
 		{
 			creep.Block();
 			if (--health > 0) continue;

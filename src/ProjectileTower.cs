@@ -14,11 +14,13 @@ public class ProjectileTower : MonoBehaviour
 	public string rangeSetting = "range";
 
 	private StageBase stage;
+	private CreepSpawner spawner;
 	private int cooldown;
 
 	void Start()
 	{
 		stage = GameObject.Find("Stage").GetComponent<StageBase>();
+		spawner = GameObject.Find("Spawner").GetComponent<CreepSpawner>();
 	}
 
 	void FixedUpdate()
@@ -26,7 +28,7 @@ public class ProjectileTower : MonoBehaviour
 		if (stage.Status != StageBase.states.LEVEL_PLAY || --cooldown > 0) return;
 		Creep target = null;
 		float range = GameSettings.GetTowerSetting(settings, rangeSetting);
-		foreach (Creep creep in GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, range))
+		foreach (Creep creep in spawner.CreepsNear(transform.position, range))
 			if (creep.IsActive() && (target == null || creep.GetCurrentNodeIndex() > target.GetCurrentNodeIndex()))
 				target = creep;
 		if (target == null) return;

@@ -6,6 +6,7 @@ public class TarBomb : MonoBehaviour
 	private int level;
 	private StageBase stage;
 	private int frames;
+	private CreepSpawner spawner;
 
 	public void SetLevel(int l)
 	{
@@ -19,11 +20,16 @@ public class TarBomb : MonoBehaviour
 		Debug.Log("tar: level " + level + " at (" + transform.position.x + ", " + transform.position.y + ")");
 	}
 
+	void Start()
+	{
+		spawner = GameObject.Find("Spawner").GetComponent<CreepSpawner>();
+	}
+
 	void FixedUpdate()
 	{
 		if (stage.Status != StageBase.states.LEVEL_PLAY) return;
 		float radius = GameSettings.GetTowerSetting("hero_dwarf", "tarRadius");
-		foreach (Creep creep in GameObject.Find("Spawner").GetComponent<CreepSpawner>().CreepsNear(transform.position, radius))
+		foreach (Creep creep in spawner.CreepsNear(transform.position, radius))
 			creep.Slow();
 		if (--frames <= 0)
 		{
