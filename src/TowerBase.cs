@@ -4,7 +4,6 @@ using UnityEngine;
 public class TowerBase : MonoBehaviour
 {
 	public Transform buildTerrain;
-	private int spent;
 
 	/// <summary>A click selects the tower: the quick menu opens around it.</summary>
 	void OnMouseUp()
@@ -14,7 +13,6 @@ public class TowerBase : MonoBehaviour
 
 	public void SetSpent(int amount)
 	{
-		spent += amount;
 		StageBase stage = GameObject.Find("Stage").GetComponent<StageBase>();
 		stage.RemoveGold(amount);
 		Debug.Log("spent: " + amount + " on " + name + ", gold " + stage.GetGold());
