@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using UnityEngine;
@@ -76,6 +78,26 @@ public class StageTests
         while (!first.IsDead()) output = play.Do("tick");
         Assert.Contains("creep: EnemyGoblin got through\nlives: " + (lives - 1), output);
         Assert.Equal(lives - 1, Stage.GetLives());
+
+        // Stage9's south entry: the first creep on each side lane steps evenly where the lane leaves the westward straight.
+        play.Do("load Stage9");
+        var sides = new Dictionary<float, Creep>();
+        var steps = new Dictionary<Creep, Vector3[]>();
+        while (sides.Count < 2 || steps.Keys.Any(c => !c.IsDead() && c.GetCurrentNodeIndex() < 102))
+        {
+            play.Do("tick");
+            foreach (Transform t in Engine.At("Spawner").transform)
+            {
+                Creep c = t.GetComponent<Creep>();
+                if (c.GetCurrentNodeIndex() == 0 && t.position.y < -620 && t.position.x != 87.75f && !sides.ContainsKey(t.position.x))
+                    steps[sides[t.position.x] = c] = new Vector3[200];
+                if (steps.ContainsKey(c)) steps[c][c.GetCurrentNodeIndex()] = t.position;
+                else c.Damage(100000, Constants.damageType.P_ARMOR, 0, false);
+            }
+        }
+        foreach (Vector3[] lane in steps.Values)
+            for (int i = 96; i <= 102; i++)
+                Assert.InRange(Math.Sqrt(Math.Pow(lane[i].x - lane[i - 1].x, 2) + Math.Pow(lane[i].y - lane[i - 1].y, 2)), 8, 12);
     }
 
     [Fact]
